@@ -14,6 +14,7 @@ namespace H7004RS
 		private clsCommDB mobjCommDB;
 		private int mintIni会社;
 		private int mintTanto;
+		internal clsYKaikei.mclsYKaikei mobjYKaikei;	//最後に登録した会計レコード
 
 		//画面の項目：宣言の1行が画面の1行、画面の順
 		internal Label lblSeq, lblTenpo;
@@ -68,9 +69,14 @@ namespace H7004RS
 		internal Label lbl手配_送客人数; internal TextBox txt手配_送客人数_率, txt手配_送客人数_手数, txt手配_送客人数_現金, txt手配_送客人数_ｽﾀﾝﾌﾟ, txt手配_送客人数_書;
 		internal TextBox txt摘要12;
 
+		internal Button btn登録;
+
 		public frmH7004RS(string[] args)
 		{
 			InitializeComponent();
+			btn登録.Click += btn登録_Click;
+			txt送客売上.TextChanged += (sender, e) => lbl手配_送客売上.Text = txt送客売上.Text;
+			txt送客人数.TextChanged += (sender, e) => lbl手配_送客人数.Text = txt送客人数.Text;
 
 			mobjCommDB = new clsCommDB();
 			mintIni会社 = Conversions.ToInteger(mobjCommDB.Xml初期設定.Xml会社);
@@ -98,11 +104,13 @@ namespace H7004RS
 				ctl.Name = fld.Name;
 				string strCaption = fld.Name.Substring(3);
 
-				if (ctl is GroupBox)
+				if (ctl is GroupBox || ctl is Button)
 				{
 					ctl.Text = strCaption;
 					ctl.AutoSize = true;
 					flpForm.Controls.Add(ctl);
+					if (ctl is Button)
+						continue;
 					flpPanel = new FlowLayoutPanel { AutoSize = true, Location = new Point(6, 20) };
 					ctl.Controls.Add(flpPanel);
 					ctlLast = null;
@@ -118,6 +126,8 @@ namespace H7004RS
 				if (ctl is Label)
 					((Label)ctl).BorderStyle = BorderStyle.Fixed3D;
 				ctl.Width = 60;
+				if (Regex.IsMatch(ctl.Name, "^txt.+_(NIN|TAN)\\d$"))
+					ctl.TextChanged += txt人数単価_TextChanged;
 				flpPanel.Controls.Add(ctl);
 				ctlLast = ctl;
 			}
@@ -125,6 +135,21 @@ namespace H7004RS
 			Controls.Add(flpForm);
 			Text = "売掛前払";
 			Size = new Size(1100, 800);
+		}
+
+		//登録：画面の入力を会計レコードに写す
+		private void btn登録_Click(object sender, EventArgs e)
+		{
+			mobjYKaikei = new clsYKaikei.mclsYKaikei();
+			Set_Value(mobjYKaikei);
+		}
+
+		//人数か単価が変わると、その行の金額に 人数×単価 を表示
+		private void txt人数単価_TextChanged(object sender, EventArgs e)
+		{
+			string strRow = "{0}" + Regex.Replace(((Control)sender).Name.Substring(3), "_(NIN|TAN)", "_{1}");
+			Func<string, string, Control> ctlRow = (strPrefix, strColumn) => Controls.Find(string.Format(strRow, strPrefix, strColumn), true)[0];
+			ctlRow("lbl", "KIN").Text = Convert.ToString(Check_CLng(ctlRow("txt", "NIN").Text) * Check_CLng(ctlRow("txt", "TAN").Text));
 		}
 
 		//数値ならその値、空や数値でなければ 0
