@@ -109,11 +109,12 @@ namespace H7004RS
 					ctl.Text = strCaption;
 					ctl.AutoSize = true;
 					flpForm.Controls.Add(ctl);
-					if (ctl is Button)
-						continue;
-					flpPanel = new FlowLayoutPanel { AutoSize = true, Location = new Point(6, 20) };
-					ctl.Controls.Add(flpPanel);
-					ctlLast = null;
+					if (ctl is GroupBox)
+					{
+						flpPanel = new FlowLayoutPanel { AutoSize = true, Location = new Point(6, 20) };
+						ctl.Controls.Add(flpPanel);
+						ctlLast = null;
+					}
 					continue;
 				}
 
